@@ -77,7 +77,6 @@ namespace CleanAdobeReaderXI
 					cRF2 = key.SubKeyCount;
 					cRecentFolders.Text = Convert.ToString(cRF2);
 					key.Close();
-					ErrNumOf = false;
 				}
 				catch
 				{

@@ -127,6 +127,126 @@ namespace CleanAdobeReaderXI.Tests
 			Assert.Equal("3 2", counts);
 		}
 		
+		[Theory]
+		[InlineData(-1, -1, "Not installed", "Adobe Reader XI is not installed.")]
+		[InlineData(0, 0, "No Items Found", null)]
+		[InlineData(-1, 2, "Error occurred", "Error: cRecentFiles")]
+		[InlineData(2, -1, "Error occurred", "Error: cRecentFolders")]
+		public void MainWindowDisablesClearingWhenThereIsNothingToClear(int files, int folders, string status, string box)
+		{
+			if(status != "Not installed")
+			{
+				Install(files, folders);
+			}
+			string shown = null;
+			bool enabled = true;
+			Run(form =>
+			{
+				shown = Find<Label>(form, "Status").Text;
+				enabled = Find<GroupBox>(form, "ClearAllItemsGrp").Enabled;
+				if(shown != "")
+				{
+					form.Close();
+				}
+			});
+			Assert.Equal(status, shown);
+			Assert.False(enabled);
+			if(box == null)
+			{
+				Assert.Empty(boxes);
+			}
+			else
+			{
+				Assert.Contains(box, Assert.Single(boxes));
+			}
+		} // end main window without clearing
+		
+		[Theory]
+		[InlineData("ClearAllFast")]
+		[InlineData("ClearAllSlow")]
+		public void ClearAllItemsEmptiesBothLists(string button)
+		{
+			Install(3, 2);
+			bool clicked = false;
+			string counts = null;
+			Run(form =>
+			{
+				if(!clicked && Find<Label>(form, "Status").Text == "Ready...")
+				{
+					clicked = true;
+					Find<Button>(form, button).PerformClick();
+				}
+				else if(boxes.Count > 0)
+				{
+					counts = Find<Label>(form, "cRecentFiles").Text + " " + Find<Label>(form, "cRecentFolders").Text;
+					form.Close();
+				}
+			});
+			Assert.Equal("Clear All Items\nCompleted Successfully.", Assert.Single(boxes));
+			Assert.Equal("0 0", counts);
+			Assert.Equal(0, Count("cRecentFiles"));
+			Assert.Equal(0, Count("cRecentFolders"));
+		} // end clear all items
+		
+		[Fact]
+		public void AboutOpensFromTheMainWindowAndOkClosesIt()
+		{
+			Install(0, 0);
+			bool opened = false;
+			Run(form =>
+			{
+				if(form is About)
+				{
+					opened = true;
+					Find<Button>(form, "Ok").PerformClick();
+				}
+				else if(!opened)
+				{
+					// the dialog's own loop runs outside this tick
+					form.BeginInvoke((Action)Find<Button>(form, "About").PerformClick);
+				}
+				else
+				{
+					form.Close();
+				}
+			});
+			Assert.True(opened);
+		} // end about
+		
+		[Fact]
+		public void ExitEndsTheProgram()
+		{
+			Install(0, 0);
+			Run(form => Find<Button>(form, "ExitApp").PerformClick());
+		}
+		
+		[Fact]
+		public void RepairCreatesAMissingListEmptiesAFullOneAndEnds()
+		{
+			Install(-1, 2);
+			string status = null;
+			Run(form => status = Find<Label>(form, "RepairStatusTxt").Text, "-rarxi");
+			Assert.Equal("Finished! -- > Exiting < -- Please Wait...", status);
+			Assert.Equal(0, Count("cRecentFiles"));
+			Assert.Equal(0, Count("cRecentFolders"));
+		}
+		
+		[Fact]
+		public void RepairWithoutTheReaderSaysSoAndEnds()
+		{
+			Run(form => { }, "-rarxi");
+			Assert.Contains("Adobe Reader XI is not installed.", Assert.Single(boxes));
+		}
+		
+		[Theory]
+		[InlineData("Only one argument accepted.", "-rarxi", "-rarxi")]
+		[InlineData("{ -x } Argument not accepted.", "-x")]
+		public void WrongArgumentsShowAnErrorAndEnd(string error, params string[] args)
+		{
+			Run(form => { }, args);
+			Assert.Contains(error, Assert.Single(boxes));
+		}
+		
 	} // end ProgramTests class
 	
 } // end namespace
