@@ -134,6 +134,7 @@ namespace CleanAdobeReaderXI
                         {
                             Registry.CurrentUser.DeleteSubKeyTree("Software\\Adobe\\Acrobat Reader\\11.0\\AVGeneral\\cRecentFiles");
                             RepairProgressBar.PerformStep();
+                            rkey.Close();
                             rkey = Registry.CurrentUser.CreateSubKey("Software\\Adobe\\Acrobat Reader\\11.0\\AVGeneral\\cRecentFiles");
                             RepairProgressBar.PerformStep();
                         }
@@ -145,7 +146,7 @@ namespace CleanAdobeReaderXI
                 }
                 finally
                 {
-                    rkey.Close();
+                    rkey?.Close();
                 }
             }
 
@@ -190,6 +191,7 @@ namespace CleanAdobeReaderXI
                         {
                             Registry.CurrentUser.DeleteSubKeyTree("Software\\Adobe\\Acrobat Reader\\11.0\\AVGeneral\\cRecentFolders");
                             RepairProgressBar.PerformStep();
+                            rkey.Close();
                             rkey = Registry.CurrentUser.CreateSubKey("Software\\Adobe\\Acrobat Reader\\11.0\\AVGeneral\\cRecentFolders");
                             RepairProgressBar.PerformStep();
                         }
@@ -201,7 +203,7 @@ namespace CleanAdobeReaderXI
                 }
                 finally
                 {
-                    rkey.Close();
+                    rkey?.Close();
                 }
             }
 
